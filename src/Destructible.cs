@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class Destructible : MonoBehaviour {
+  void Start() {
+
+  }
+
+  void Update() {
+
+  }
+}

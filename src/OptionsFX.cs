@@ -1,0 +1,28 @@
+using UnityEngine;
+
+public class OptionsFX : MonoBehaviour {
+    // Use this for initialization
+
+    public OptionsFX()
+    {
+    }
+
+    /// <summary>
+    /// Plays "OptionsFX" 1.04 seconds after this object starts.
+    /// </summary>
+    void Start () {
+        Invoke("DelayOptions", 1.04f);
+    }
+	
+	// Update is called once per frame
+	void Update () {
+		
+	}
+
+    public void DelayOptions()
+    {
+        FindObjectOfType<AudioManager>().Play("OptionsFX");
+    }
+
+    
+}

@@ -1,0 +1,61 @@
+using UnityEngine;
+
+/// <summary>
+/// A "Shuriken" hit pops the balloon, launches the sign, slides the HUD and pause button out, and
+/// removes this object.
+/// </summary>
+public class TurnThrusterOn : MonoBehaviour
+{
+    public GameObject thrusterEffects;
+    public GameObject explosion;
+    public GameObject Sign;
+    private Animator anim;
+    public GameObject HUDcam;
+    private Animator anim2;
+    private countme CM;
+    public GameObject HUD1;
+    private Animator anim10;
+    public GameObject HUD2;
+    private Animator anim20;
+    public GameObject pausebutton;
+    private Animator anim30;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        // CM starts disabled here. turnoffanim.soundFX2 is the shown code that enables it again.
+        CM = GameObject.FindGameObjectWithTag("zonefireball").GetComponent<countme>();
+        CM.enabled = false;
+        // These name lookups overwrite the public fields, so the named scene objects must exist or
+        // Start throws. Sign is not looked up and must be set in the inspector.
+        HUDcam = GameObject.Find("CameraHUD");
+        anim = Sign.GetComponent<Animator>();
+        anim2 = HUDcam.GetComponent<Animator>();
+        HUD1 = GameObject.Find("GameObject10");
+        HUD2 = GameObject.Find("GameObject20");
+        pausebutton = GameObject.Find("PauseButton");
+        anim10 = HUD1.GetComponent<Animator>();
+        anim20 = HUD2.GetComponent<Animator>();
+        anim30 = pausebutton.GetComponent<Animator>();
+    }
+
+    void OnCollisionEnter(Collision other)
+    {
+
+        if (other.gameObject.tag == "Shuriken")
+
+        {
+            FindObjectOfType<AudioManager>().Play("Balloonpop");
+            Instantiate(explosion, transform.position, Quaternion.identity);
+            thrusterEffects.SetActive(true);
+            anim.SetBool("takeoff", true);
+            anim2.SetBool("moveleft", true);
+            anim10.SetBool("moveout", true);
+            anim20.SetBool("moveout2", true);
+            anim30.SetBool("pauseOFF", true);
+            // Removes the first object named "BalloonHolder(Clone)", then this one.
+            Destroy(GameObject.Find("BalloonHolder(Clone)"));
+            Destroy(gameObject);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class bossFSX2 : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+        // Each spawned copy plays the sound once when it starts.
+        FindObjectOfType<AudioManager>().Play("hitcrumbs2");
+    }
+}

@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public class paricledestoryer : MonoBehaviour
+	{
+    public paricledestoryer()
+    {
+    }
+
+    /// <summary>
+    /// Removes this object on contact with anything tagged "Player".
+    /// </summary>
+    void OnCollisionEnter(Collision other)
+	{
+		if (other.gameObject.tag == "Player")
+		{
+			Destroy(gameObject);
+		}
+	}
+}

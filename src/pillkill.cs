@@ -1,0 +1,16 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class pillkill : MonoBehaviour {
+    public pillkill()
+    {
+    }
+
+    void OnCollisionEnter(Collision other2)
+    {
+        if (other2.gameObject.tag == "pill")
+        {
+            Destroy(gameObject);
+        }
+    }
+}

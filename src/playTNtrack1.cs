@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class playTNtrack1 : MonoBehaviour
+    {
+        AudioSource source;
+
+        public playTNtrack1()
+    {
+    }
+
+        void Start()
+		{
+			source = GetComponent<AudioSource> ();
+	}
+
+        /// <summary>
+        /// Uses the AudioSource fetched in Start, so call only after Start.
+        /// </summary>
+        public void playtrack()
+		{
+			source.Play();
+		}
+}

@@ -1,0 +1,20 @@
+	using UnityEngine;
+
+	public class playchestSXF : MonoBehaviour
+	{
+    public playchestSXF()
+    {
+    }
+
+    /// <summary>
+    /// Plays "Chest", looking up AudioManager by scan on every call.
+    /// </summary>
+    public void CHESTSFX()
+		{
+			FindObjectOfType<AudioManager>().Play("Chest");
+		}
+	public void CHESTOPEN()
+	{
+		FindObjectOfType<AudioManager>().Play("ChestOpen");
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class playsoundFX : MonoBehaviour
+    {
+    public playsoundFX()
+    {
+    }
+
+        /// <summary>
+        /// Plays "FrozenDoody" once, as soon as this object starts.
+        /// </summary>
+        void Start () {
+		FindObjectOfType<AudioManager>().Play("FrozenDoody");
+	}
+}
