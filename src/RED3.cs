@@ -61,7 +61,7 @@ public class RED3 : MonoBehaviour
     public void TaskOnClick() //triggers animation here which is connected to button:
     {
         fireweapon.SetTrigger("newfire");
-        fireballRed3 = fireballRed3 + 1;
+        fireballRed3 = fireballRed3 - 1;
         FindObjectOfType<AudioManager>().Play("FireBallSmall");
         button.GetComponent<Shadow>().enabled = false;
     }

@@ -14,8 +14,8 @@ public class UltraShuriken20BossDamage : MonoBehaviour
             Instantiate(explosionEffect, transform.position, transform.rotation);
             // Health is read from this same object, so it needs FinalBossHealth.
             gameObject.GetComponent<FinalBossHealth>().HurtEnemy(damagetogive);
-            Invoke("JOCK", 1f);
-            Invoke("JACK", 1.2f);
+            Invoke("FLAP1", 1f);
+            Invoke("FLAP2", 1.2f);
             
 
         }

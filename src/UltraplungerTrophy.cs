@@ -9,22 +9,22 @@ public class UltraplungerTrophy : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        PlayerPrefs.GetInt("T8", 0);
+        PlayerPrefs.GetInt("T9", 0);
     }
 
     // Update is called once per frame
     void Update()
     {
-        // Saves only a new high of secretplumgerHP, so "T8" never drops, and point shows on each
+        // Saves only a new high of secretplumgerHP, so "T9" never drops, and point shows on each
         // rise.
-        if (secretcounterplunger.secretplumgerHP > PlayerPrefs.GetInt("T8", 0))
+        if (secretcounterplunger.secretplumgerHP > PlayerPrefs.GetInt("T9", 0))
         {
-            PlayerPrefs.SetInt("T8", secretcounterplunger.secretplumgerHP);
+            PlayerPrefs.SetInt("T9", secretcounterplunger.secretplumgerHP);
             point.SetActive(true);
         }
 
         // The trophy unlocks once the saved value reaches 3, and stays unlocked in later sessions.
-        if (PlayerPrefs.GetInt("T8") >= 3)
+        if (PlayerPrefs.GetInt("T9") >= 3)
         {
             Trophy.SetActive(true);
             QuestionMark.SetActive(false);

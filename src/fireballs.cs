@@ -63,7 +63,7 @@ public class fireballs : MonoBehaviour
             // Both click and release fire the newfire trigger. The shadow is off while the button
             // is held and back on after release.
             fireweapon.SetTrigger("newfire");
-            fireball1 += 1;
+            fireball1 -= 1;
             FindObjectOfType<AudioManager>().Play("FireBallBig");
             button.GetComponent<Shadow>().enabled = false;
 
