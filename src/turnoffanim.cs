@@ -132,4 +132,10 @@ public class turnoffanim : MonoBehaviour
         FindObjectOfType<AudioManager>().Play("RoundLeave");
     }
 
+    public void nextround()
+    {
+        // Called by the round-end clip: the next round's intro then shows and spawns this round.
+        roundnumber.roundvalue++;
+    }
+
 }
