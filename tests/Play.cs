@@ -1,0 +1,77 @@
+using System;
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityStub;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>The host's part for the tests: a new run of the program and the objects a scene would hold.</summary>
+static class Play
+{
+    static readonly string Prefs = Path.Combine(Path.GetTempPath(), "game-tests-" + Environment.ProcessId + ".prefs");
+
+    /// <summary>A first run of the program: nothing saved yet.</summary>
+    public static void Fresh()
+    {
+        File.Delete(Prefs);
+        Session();
+    }
+
+    /// <summary>A new run of the program: the saved PlayerPrefs stay, every static of the game starts over.</summary>
+    public static void Session()
+    {
+        Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", Prefs);
+        Host.Reset();
+        foreach (Type t in typeof(DoodyHealth).Assembly.GetTypes())
+            foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                if (!f.IsLiteral && !f.IsInitOnly)
+                    f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
+        multiscript.multiValue = 1;
+    }
+
+    public static GameObject Obj(string name, string tag = "Untagged", bool active = true)
+    {
+        GameObject go = new GameObject(name) { tag = tag };
+        go.SetActive(active);
+        return go;
+    }
+
+    public static T Add<T>(string name, string tag = "Untagged") where T : Component
+    {
+        return Obj(name, tag).AddComponent<T>();
+    }
+
+    /// <summary>A prefab with a collider, as the spawned effects and items are.</summary>
+    public static GameObject Prefab(string name, string tag = "Untagged")
+    {
+        GameObject go = Host.Prefab(name);
+        go.tag = tag;
+        go.AddComponent<Collider>();
+        return go;
+    }
+
+    /// <summary>The AudioManager with one AudioSource for each sound name.</summary>
+    public static AudioManager Audio(params string[] names)
+    {
+        AudioManager am = Add<AudioManager>("AudioManager");
+        am.sounds = new AudioSource[names.Length];
+        for (int i = 0; i < names.Length; i++)
+        {
+            am.sounds[i] = Add<AudioSource>(names[i]);
+            am.sounds[i].clip = new AudioClip(names[i]);
+        }
+        return am;
+    }
+
+    public static Text Label(string name = "Label") { return Add<Text>(name); }
+
+    /// <summary>An object with a collider, a trigger when asked.</summary>
+    public static GameObject Body(string name, string tag, bool trigger = false)
+    {
+        GameObject go = Obj(name, tag);
+        go.AddComponent<Collider>().isTrigger = trigger;
+        return go;
+    }
+}
