@@ -21,7 +21,7 @@ public class Trophy8 : MonoBehaviour
             PlayerPrefs.SetInt("T8", countme.doodycounter);
         }
 
-        if (PlayerPrefs.GetInt("T8") <= 0)
+        if (PlayerPrefs.GetInt("T8", 1) <= 0)
         {
             questionMark.SetActive(false);
             Trophy.SetActive(true);
