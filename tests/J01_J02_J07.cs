@@ -9,14 +9,8 @@ public class EnemyAndWeaponJobs
     internal static DoodyHealth Doody(float health, int points, int points2 = 0)
     {
         GameObject go = Play.Body("Doody", "Doody");
-        go.AddComponent<MeshRenderer>();
-        go.AddComponent<Rigidbody>();
-        doodyPASTE dp = go.AddComponent<doodyPASTE>();
-        dp.animate = Play.Obj("DoodyAnim");
-        dp.animate.AddComponent<Animator>();
-        dp.Time2 = 0.5f;
         DoodyHealth dh = go.AddComponent<DoodyHealth>();
-        dh.DP = dp;
+        dh.DP = Paste(go);
         dh.health = health;
         dh.frozenhealth = 1;
         dh.Points = points;
@@ -27,6 +21,20 @@ public class EnemyAndWeaponJobs
         dh.scorepop2 = Play.Prefab("Pop2");
         dh.x1 = 1; dh.x2 = 2; dh.x3 = 3; dh.x4 = 4; dh.x5 = 5;
         return dh;
+    }
+
+    /// <summary>The toothpaste freeze on an enemy: renderer, body, doodyPASTE with its animator and materials.</summary>
+    internal static doodyPASTE Paste(GameObject go)
+    {
+        go.AddComponent<MeshRenderer>().material = new Material(null) { name = "Brown" };
+        go.AddComponent<Rigidbody>();
+        doodyPASTE dp = go.AddComponent<doodyPASTE>();
+        dp.animate = Play.Obj("DoodyAnim");
+        dp.animate.AddComponent<Animator>();
+        dp.Time2 = 0.5f;
+        dp.ice = new Material(null) { name = "Ice" };
+        dp.brown = go.GetComponent<MeshRenderer>().material;
+        return dp;
     }
 
     /// <summary>A fire button as the HUD holds it: label with the script, button, image, hitbox and the weapon's animator.</summary>

@@ -43,12 +43,12 @@ static class Play
         return Obj(name, tag).AddComponent<T>();
     }
 
-    /// <summary>A prefab with a collider, as the spawned effects and items are.</summary>
-    public static GameObject Prefab(string name, string tag = "Untagged")
+    /// <summary>A prefab with a collider, a trigger when asked, as the spawned effects and items are.</summary>
+    public static GameObject Prefab(string name, string tag = "Untagged", bool trigger = false)
     {
         GameObject go = Host.Prefab(name);
         go.tag = tag;
-        go.AddComponent<Collider>();
+        go.AddComponent<Collider>().isTrigger = trigger;
         return go;
     }
 
