@@ -1,0 +1,137 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityStub;
+using Xunit;
+
+public class TimerAndScoreJobs
+{
+    /// <summary>The flush clock with its toilet, shaker, paws and snap animators, popups and loading bar.</summary>
+    static Timer Clock(int penalty, int bonus)
+    {
+        GameObject go = Play.Obj("Clock");
+        go.AddComponent<Text>();
+        Timer t = go.AddComponent<Timer>();
+        t.Points = penalty;
+        t.Points2 = bonus;
+        foreach (string name in new[] { "otherObject", "otherObject2", "pause", "snap1", "snap2", "snap3" })
+        {
+            GameObject holder = Play.Obj(name);
+            holder.AddComponent<Animator>();
+            typeof(Timer).GetField(name).SetValue(t, holder);
+        }
+        t.negpop = Play.Prefab("NegPop");
+        t.pospop = Play.Prefab("PosPop");
+        t.clearBonus = Play.Prefab("ClearBonus");
+        t.flushTimer = Play.Obj("FlushTimer");
+        t.flushTimerColor = Play.Obj("FlushTimerColor");
+        t.LoadingBar = Play.Add<Image>("LoadingBar").transform;
+        return t;
+    }
+
+    [Fact]
+    public void J10_TimerFlushOrShake()
+    {
+        Play.Fresh();
+        Timer clock = Clock(5, 50);
+        Animator toilet = clock.otherObject2.GetComponent<Animator>(), shaker = clock.otherObject.GetComponent<Animator>();
+        toiletspin spin = Play.Add<toiletspin>("ToiletSpin");
+        spin.gameObject.AddComponent<Animator>();
+        godown sink = Play.Body("Sinker", "Untagged").AddComponent<godown>();
+        sink.gameObject.AddComponent<Rigidbody>();
+        GameObject a = Play.Body("Doody", "Doody"), b = Play.Body("Doody", "Doody");
+        roundnumber.roundvalue = 3;
+        TextScore.scoreValue = 100;
+        Timer.timer = 5f;
+        Host.Seconds(2f);
+        Assert.Equal("3", clock.GetComponent<Text>().text);
+        Assert.True(spin.GetComponent<Animator>().GetBool("spank"));
+        Assert.False(toilet.GetBool("tflush"));
+
+        Timer.timer = 0.01f;
+        Host.Step();
+        Assert.True(toilet.GetBool("tflush"));
+        Assert.False(shaker.GetBool("tshake"));
+        Assert.Equal(90, TextScore.scoreValue);
+        Assert.Equal(2, Host.Count("NegPop(Clone)"));
+        Assert.False(clock.flushTimer.activeSelf);
+        Host.Step();
+        Assert.False(sink.GetComponent<Collider>().enabled);
+        Host.Seconds(1.3f);
+        Assert.False(a);
+        Assert.False(b);
+        Assert.False(sink);
+        int before = TextScore.scoreValue, shown = Host.Count("ClearBonus(Clone)");
+        Host.Step();
+        Assert.Equal(before + 50, TextScore.scoreValue);
+        Assert.Equal(shown + 1, Host.Count("ClearBonus(Clone)"));
+
+        Play.Body("Boss", "Boss");
+        Host.Step();
+        Assert.True(Timer.shake);
+        Assert.True(shaker.GetBool("tshake"));
+        Assert.True(clock.snap1.GetComponent<Animator>().GetBool("moveout"));
+    }
+
+    [Fact]
+    public void ClockRulesAtZero()
+    {
+        Play.Fresh();
+        Timer clock = Clock(5, 50);
+        for (int i = 0; i < 11; i++) Play.Body("Doody", "Doody");
+        Timer.timer = 0f;
+        TextScore.scoreValue = 100;
+        Host.Step();
+        Assert.True(Timer.shake);
+        Assert.Equal(100, TextScore.scoreValue);
+
+        Play.Session();
+        clock = Clock(5, 50);
+        Play.Body("FinalBoss", "BossFinal");
+        Timer.timer = 0f;
+        Host.Step();
+        Assert.True(Timer.shake);
+        Assert.True(clock.otherObject.GetComponent<Animator>().GetBool("tshake"));
+    }
+
+    [Fact]
+    public void J12_ScoreStreakAndMultiplierDisplay()
+    {
+        Play.Fresh();
+        Play.Audio("StreakPoppy");
+        TextScore score = Play.Label("Score").gameObject.AddComponent<TextScore>();
+        score.score2 = Play.Label("Score2");
+        StreakScore streak = Play.Label("Streak").gameObject.AddComponent<StreakScore>();
+        streak.secretlocation = streak.transform;
+        streak.secrettriggeritem2 = Play.Prefab("Secret100");
+        streak.secrettriggeritem3 = Play.Prefab("Secret200");
+        Play.Label("Multi").gameObject.AddComponent<multiscript>();
+        multiplierEFFECT effect = Play.Add<multiplierEFFECT>("MultiEffect");
+        effect.target = effect.transform;
+        effect.ObjectWithAnimator = Play.Obj("MultiAnim");
+        effect.ObjectWithAnimator.AddComponent<Animator>();
+        effect.x25 = Play.Prefab("X25");
+        effect.x50 = Play.Prefab("X50");
+        effect.x75 = Play.Prefab("X75");
+        effect.x100 = Play.Prefab("X100");
+        effect.x100.AddComponent<streakSpecial>();
+        TextScore.scoreValue = 1234;
+        StreakScore.scoreValue = 100;
+        multiscript.multiValue = 5;
+        Host.Step();
+
+        Assert.Equal("1234", score.GetComponent<Text>().text);
+        Assert.Equal("1234", score.score2.text);
+        Assert.Equal("100", streak.GetComponent<Text>().text);
+        Assert.Equal("5", GameObject.Find("Multi").GetComponent<Text>().text);
+        Assert.Equal((1, 0), (Host.Count("Secret100(Clone)"), Host.Count("Secret200(Clone)")));
+        StreakScore.scoreValue = 200;
+        Host.Seconds(0.6f);
+        Assert.Equal((1, 1), (Host.Count("Secret100(Clone)"), Host.Count("Secret200(Clone)")));
+        Assert.Equal((1, 1, 1, 1), (Host.Count("X25(Clone)"), Host.Count("X50(Clone)"), Host.Count("X75(Clone)"), Host.Count("X100(Clone)")));
+        Assert.Equal(new[] { "StreakPoppy" }, Host.SoundsPlayed);
+
+        TextScore.scoreValue = -20;
+        Host.Step();
+        Assert.Equal((0, "-20"), (TextScore.scoreValue, score.GetComponent<Text>().text));
+    }
+}
