@@ -5,26 +5,32 @@ using Xunit;
 
 public class TimerAndScoreJobs
 {
-    /// <summary>The flush clock with its toilet, shaker, paws and snap animators, popups and loading bar.</summary>
-    static Timer Clock(int penalty, int bonus)
+    /// <summary>A flush clock (Timer or timer2000) with its toilet, shaker, paws and snap animators, popups and loading bar.</summary>
+    internal static T Clock<T>() where T : MonoBehaviour
     {
-        GameObject go = Play.Obj("Clock");
+        GameObject go = Play.Obj(typeof(T).Name);
         go.AddComponent<Text>();
-        Timer t = go.AddComponent<Timer>();
-        t.Points = penalty;
-        t.Points2 = bonus;
+        dynamic t = go.AddComponent<T>();
         foreach (string name in new[] { "otherObject", "otherObject2", "pause", "snap1", "snap2", "snap3" })
         {
             GameObject holder = Play.Obj(name);
             holder.AddComponent<Animator>();
-            typeof(Timer).GetField(name).SetValue(t, holder);
+            typeof(T).GetField(name).SetValue(t, holder);
         }
-        t.negpop = Play.Prefab("NegPop");
-        t.pospop = Play.Prefab("PosPop");
-        t.clearBonus = Play.Prefab("ClearBonus");
         t.flushTimer = Play.Obj("FlushTimer");
         t.flushTimerColor = Play.Obj("FlushTimerColor");
         t.LoadingBar = Play.Add<Image>("LoadingBar").transform;
+        return (T)t;
+    }
+
+    static Timer Clock(int penalty, int bonus)
+    {
+        Timer t = Clock<Timer>();
+        t.Points = penalty;
+        t.Points2 = bonus;
+        t.negpop = Play.Prefab("NegPop");
+        t.pospop = Play.Prefab("PosPop");
+        t.clearBonus = Play.Prefab("ClearBonus");
         return t;
     }
 
