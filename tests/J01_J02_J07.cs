@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using UnityStub;
 using Xunit;
 
-public class EnemyAndWeaponJobs
+public class EnemyAndWeaponJobs : JobTest
 {
     /// <summary>An enemy as the spawners make it: DoodyHealth and doodyPASTE with their effects wired.</summary>
     internal static DoodyHealth Doody(float health, int points, int points2 = 0)
@@ -19,6 +19,9 @@ public class EnemyAndWeaponJobs
         dh.doodyCLEAN = Play.Prefab("DoodyClean");
         dh.scorepop = Play.Prefab("Pop1");
         dh.scorepop2 = Play.Prefab("Pop2");
+        dh.scorepop3 = Play.Prefab("Pop3");
+        dh.scorepop4 = Play.Prefab("Pop4");
+        dh.scorepop5 = Play.Prefab("Pop5");
         dh.x1 = 1; dh.x2 = 2; dh.x3 = 3; dh.x4 = 4; dh.x5 = 5;
         return dh;
     }
@@ -109,6 +112,25 @@ public class EnemyAndWeaponJobs
         Host.Step();
         Assert.Equal((32, 27), (TextScore.scoreValue, StreakScore.scoreValue));
         Assert.True(netted);
+    }
+
+    [Fact]
+    public void StreakTiersRaiseTheMultiplierAndAddBonuses()
+    {
+        Play.Fresh();
+        GameObject shot = Play.Body("Shuriken", "Shuriken");
+        shot.AddComponent<BulletDamage>().damagetogive = 1;
+        foreach ((int streak, int multi, int points) in new[] { (49, 3, 11), (74, 4, 111), (99, 5, 1111), (100, 5, 11111) })
+        {
+            DoodyHealth dh = Doody(1, 1, 10);
+            dh.Points3 = 100; dh.Points4 = 1000; dh.Points5 = 10000;
+            Host.Step();
+            StreakScore.scoreValue = streak;
+            TextScore.scoreValue = 0;
+            Host.Contact(shot, dh.gameObject);
+            Host.Step();
+            Assert.Equal((streak + 1, multi, points), (StreakScore.scoreValue, multiscript.multiValue, TextScore.scoreValue));
+        }
     }
 
     [Fact]

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityStub;
 using Xunit;
 
-public class WeaponAndShopJobs
+public class WeaponAndShopJobs : JobTest
 {
     static toothpaste Toothpaste(float health)
     {

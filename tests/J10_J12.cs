@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using UnityStub;
 using Xunit;
 
-public class TimerAndScoreJobs
+public class TimerAndScoreJobs : JobTest
 {
     /// <summary>A flush clock (Timer or timer2000) with its toilet, shaker, paws and snap animators, popups and loading bar.</summary>
     internal static T Clock<T>() where T : MonoBehaviour

@@ -3,7 +3,7 @@ using UnityEngine.Monetization;
 using UnityStub;
 using Xunit;
 
-public class RoundsCounterAndTrophyJobs
+public class RoundsCounterAndTrophyJobs : JobTest
 {
     [Fact]
     public void J11_RoundEndsIntoTheNext()

@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using UnityStub;
 using Xunit;
 
-public class BossBoxAndNetJobs
+public class BossBoxAndNetJobs : JobTest
 {
     [Fact]
     public void J14_BossDiesAndSpits()

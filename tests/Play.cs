@@ -75,3 +75,12 @@ static class Play
         return go;
     }
 }
+
+/// <summary>Every test ends with no script error logged, as a clean play in Unity would.</summary>
+public abstract class JobTest : IDisposable
+{
+    public void Dispose()
+    {
+        Xunit.Assert.Empty(Host.Errors);
+    }
+}

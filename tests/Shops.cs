@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using UnityStub;
 using Xunit;
 
-public class Shops
+public class Shops : JobTest
 {
     /// <summary>A shop button as the store canvas holds it: button with shadow and image, price label.</summary>
     internal static T Button<T>(int low, int high, int increase) where T : MonoBehaviour

@@ -4,7 +4,7 @@ using UnityStub;
 using Xunit;
 
 /// <summary>The three slips mended in place: each fails on the first commit's line.</summary>
-public class Slips
+public class Slips : JobTest
 {
     [Fact]
     public void FireballButtonsSpendOneAndLockAtZero()
