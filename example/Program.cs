@@ -36,14 +36,7 @@ public static class GameScene
 
     public static void Build(Scene scene, LoadSceneMode mode)
     {
-        audio = Obj("AudioManager").AddComponent<AudioManager>();
-        string[] sounds = { "Buy", "PlungerThrow", "BigBurn", "RoundWhoosh", "RoundOn", "RoundLeave" };
-        audio.sounds = new AudioSource[sounds.Length];
-        for (int i = 0; i < sounds.Length; i++)
-        {
-            audio.sounds[i] = Obj(sounds[i]).AddComponent<AudioSource>();
-            audio.sounds[i].clip = new AudioClip(sounds[i]);
-        }
+        audio = Sounds("Buy", "PlungerThrow", "BigBurn", "RoundWhoosh", "RoundOn", "RoundLeave");
 
         Obj("Score").AddComponent<Text>();
         GameObject.Find("Score").AddComponent<TextScore>().score2 = Obj("Score2").AddComponent<Text>();
@@ -60,6 +53,19 @@ public static class GameScene
         BuildRounds();
         BuildEnemies();
         BuildButtons();
+    }
+
+    /// <summary>The AudioManager with one AudioSource for each sound name.</summary>
+    public static AudioManager Sounds(params string[] names)
+    {
+        AudioManager am = Obj("AudioManager").AddComponent<AudioManager>();
+        am.sounds = new AudioSource[names.Length];
+        for (int i = 0; i < names.Length; i++)
+        {
+            am.sounds[i] = Obj(names[i]).AddComponent<AudioSource>();
+            am.sounds[i].clip = new AudioClip(names[i]);
+        }
+        return am;
     }
 
     /// <summary>The round label with its twenty spawner groups, the zone that counts enemies and the round clip's handlers.</summary>
@@ -90,6 +96,22 @@ public static class GameScene
         rounds.round1 = label;
         rounds.on2 = Anim("RoundIn");
         return rn;
+    }
+
+    /// <summary>The round-end clip's events, then the next round's intro clip's, as the animations fire them.</summary>
+    public static void EndRound()
+    {
+        rounds.soundFX4();
+        rounds.ShowAd();
+        rounds.nextround();
+        rounds.soundFX();
+        rounds.round1on();
+        rounds.realround();
+        rounds.timeron();
+        rounds.timeroncolor();
+        rounds.soundFX2();
+        Host.Step();
+        rounds.round1off();
     }
 
     static void BuildEnemies()
@@ -131,7 +153,8 @@ public static class GameScene
         shop.priceIncrease = 100;
     }
 
-    static T FireButton<T>(string name) where T : MonoBehaviour
+    /// <summary>A fire button as the HUD holds it: label with the script, button, image, hitbox and the weapon's animator.</summary>
+    public static T FireButton<T>(string name) where T : MonoBehaviour
     {
         GameObject label = Obj(name);
         label.AddComponent<Text>();
@@ -179,18 +202,7 @@ public static class Program
         Console.WriteLine("Bought shurikens: score " + TextScore.scoreValue + ", shurikens " + shuriken100.shurikens
             + ", next price " + GameScene.shop.cost.text);
 
-        turnoffanim clip = GameScene.rounds;
-        clip.soundFX4();
-        clip.ShowAd();
-        clip.nextround();
-        clip.soundFX();
-        clip.round1on();
-        clip.realround();
-        clip.timeron();
-        clip.timeroncolor();
-        clip.soundFX2();
-        Host.Step();
-        clip.round1off();
+        GameScene.EndRound();
         Console.WriteLine("Round " + roundnumber.roundvalue + " begins, clock " + Timer.timer
             + ", best round " + PlayerPrefs.GetInt("HIGHROUND"));
         Console.WriteLine("Sounds played: " + string.Join(", ", Host.SoundsPlayed));

@@ -40,21 +40,9 @@ public class EnemyAndWeaponJobs : JobTest
         return dp;
     }
 
-    /// <summary>A fire button as the HUD holds it: label with the script, button, image, hitbox and the weapon's animator.</summary>
     internal static dynamic FireButton<T>() where T : MonoBehaviour
     {
-        GameObject label = Play.Obj(typeof(T).Name);
-        label.AddComponent<Text>();
-        dynamic script = label.AddComponent<T>();
-        GameObject button = Play.Obj("Button");
-        button.AddComponent<Shadow>();
-        script.button = button;
-        script.mybutton = button.AddComponent<Button>();
-        script.myimage = button.AddComponent<Image>();
-        script.hitbox = Play.Label("Hitbox");
-        script.otherobject = Play.Obj("Weapon");
-        script.otherobject.AddComponent<Animator>();
-        return script;
+        return GameScene.FireButton<T>(typeof(T).Name);
     }
 
     [Fact]

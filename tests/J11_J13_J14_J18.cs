@@ -16,17 +16,7 @@ public class RoundsCounterAndTrophyJobs : JobTest
         Assert.Equal(1, roundnumber.roundvalue);
         Assert.False(rn.gameObject.activeSelf);
 
-        clip.soundFX4();
-        clip.ShowAd();
-        clip.nextround();
-        clip.soundFX();
-        clip.round1on();
-        clip.realround();
-        clip.timeron();
-        clip.timeroncolor();
-        clip.soundFX2();
-        Host.Step();
-        clip.round1off();
+        GameScene.EndRound();
 
         Assert.Equal(2, roundnumber.roundvalue);
         Assert.True(rn.round2spawners.activeSelf);

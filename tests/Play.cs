@@ -52,18 +52,7 @@ static class Play
         return go;
     }
 
-    /// <summary>The AudioManager with one AudioSource for each sound name.</summary>
-    public static AudioManager Audio(params string[] names)
-    {
-        AudioManager am = Add<AudioManager>("AudioManager");
-        am.sounds = new AudioSource[names.Length];
-        for (int i = 0; i < names.Length; i++)
-        {
-            am.sounds[i] = Add<AudioSource>(names[i]);
-            am.sounds[i].clip = new AudioClip(names[i]);
-        }
-        return am;
-    }
+    public static AudioManager Audio(params string[] names) { return GameScene.Sounds(names); }
 
     public static Text Label(string name = "Label") { return Add<Text>(name); }
 
