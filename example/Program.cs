@@ -206,6 +206,5 @@ public static class Program
         Console.WriteLine("Round " + roundnumber.roundvalue + " begins, clock " + Timer.timer
             + ", best round " + PlayerPrefs.GetInt("HIGHROUND"));
         Console.WriteLine("Sounds played: " + string.Join(", ", Host.SoundsPlayed));
-        foreach (string error in Host.Errors) Console.WriteLine("Error: " + error);
     }
 }

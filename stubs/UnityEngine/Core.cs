@@ -78,8 +78,6 @@ namespace UnityEngine
         /// <summary>Made outside the scene (Host.Prefab): not found and not updated.</summary>
         internal bool IsPrefab { get { return transform.root.gameObject.prefab; } }
 
-        public GameObject() : this("New Game Object") { }
-
         public GameObject(string name)
         {
             this.name = name;

@@ -326,8 +326,6 @@ namespace UnityStub
         public static readonly List<string> Errors = new List<string>();
         /// <summary>Names of the clips played, in order.</summary>
         public static readonly List<string> SoundsPlayed = new List<string>();
-        /// <summary>When true, the log is printed to the console as well.</summary>
-        public static bool Echo;
         /// <summary>What Google Play sign-in answers (success by default).</summary>
         public static bool SignInSucceeds = true;
         internal static readonly HashSet<string> shaders = new HashSet<string>();
@@ -417,10 +415,11 @@ namespace UnityStub
         /// <summary>Makes a shader known to Shader.Find.</summary>
         public static void AddShader(string name) { shaders.Add(name); }
 
+        /// <summary>The console: a line is printed and kept in Log.</summary>
         public static void Print(string line)
         {
             Log.Add(line);
-            if (Echo) Console.WriteLine(line);
+            Console.WriteLine(line);
         }
 
         internal static void Error(string line)

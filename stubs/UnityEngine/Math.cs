@@ -83,10 +83,7 @@ namespace UnityEngine
 
     public static class Random
     {
-        static System.Random s_Random = new System.Random();
-
-        /// <summary>Host side: a fixed seed for a repeatable run.</summary>
-        public static void InitState(int seed) { s_Random = new System.Random(seed); }
+        static readonly System.Random s_Random = new System.Random();
 
         /// <summary>A float from min to max, both included.</summary>
         public static float Range(float min, float max) { return min + (float)s_Random.NextDouble() * (max - min); }

@@ -37,8 +37,7 @@ namespace UnityEngine
     {
         readonly Dictionary<int, float> m_Floats = new Dictionary<int, float>();
 
-        public Material(Shader shader) { this.shader = shader; }
-        public Shader shader { get; }
+        public Material(Shader shader) { }
         public Color color { get; set; } = Color.white;
         public void SetFloat(int nameID, float value) { m_Floats[nameID] = value; }
         public float GetFloat(int nameID) { return m_Floats.TryGetValue(nameID, out float v) ? v : 0f; }
