@@ -68,7 +68,24 @@ public static class GameScene
         return am;
     }
 
-    /// <summary>The round label with its twenty spawner groups, the zone that counts enemies and the round clip's handlers.</summary>
+    /// <summary>A flush clock (Timer or timer2000) with its toilet, shaker, paws and snap animators and loading bar.</summary>
+    public static T Clock<T>() where T : MonoBehaviour
+    {
+        GameObject go = Obj(typeof(T).Name);
+        go.AddComponent<Text>();
+        dynamic clock = go.AddComponent<T>();
+        foreach (string name in new[] { "otherObject", "otherObject2", "pause", "snap1", "snap2", "snap3" })
+            typeof(T).GetField(name).SetValue(clock, Anim(name).gameObject);
+        clock.flushTimer = go;
+        clock.flushTimerColor = Obj("FlushTimerColor");
+        clock.LoadingBar = Obj("LoadingBar").AddComponent<Image>().transform;
+        return (T)clock;
+    }
+
+    /// <summary>
+    /// The round label with its twenty spawner groups, the zone that counts enemies, the flush
+    /// clock (hidden until the round's intro shows it) and the round clip's handlers.
+    /// </summary>
     public static roundnumber BuildRounds()
     {
         Obj("StartRound").AddComponent<startround>();
@@ -90,20 +107,32 @@ public static class GameScene
         clip.AddComponent<SpriteRenderer>();
         clip.AddComponent<Animator>();
         rounds = clip.AddComponent<turnoffanim>();
-        rounds.flushTimer = Obj("FlushTimer");
-        rounds.flushTimercolor = Obj("FlushTimerColor");
+        Timer clock = Clock<Timer>();
+        clock.negpop = Prefab("NegPop");
+        clock.pospop = Prefab("PosPop");
+        clock.clearBonus = Prefab("ClearBonus");
+        rounds.flushTimer = clock.gameObject;
+        rounds.flushTimercolor = clock.flushTimerColor;
+        clock.gameObject.SetActive(false);
+        clock.flushTimerColor.SetActive(false);
         rounds.WallBlocker = Obj("WallBlocker");
         rounds.round1 = label;
         rounds.on2 = Anim("RoundIn");
         return rn;
     }
 
-    /// <summary>The round-end clip's events, then the next round's intro clip's, as the animations fire them.</summary>
+    /// <summary>The round-end clip's events, then the next round's intro, as the animations fire them.</summary>
     public static void EndRound()
     {
         rounds.soundFX4();
         rounds.ShowAd();
         rounds.nextround();
+        Intro();
+    }
+
+    /// <summary>The round intro clip's events: the round label, the clock set to 60, the enemy count restarted.</summary>
+    public static void Intro()
+    {
         rounds.soundFX();
         rounds.round1on();
         rounds.realround();
@@ -178,7 +207,9 @@ public static class Program
         SceneManager.sceneLoaded += GameScene.Build;
         SceneManager.LoadScene("Game");
         Host.Frames(5);
-        Console.WriteLine("Scene " + SceneManager.GetActiveScene().name + ", round " + roundnumber.roundvalue);
+        GameScene.Intro();
+        Console.WriteLine("Scene " + SceneManager.GetActiveScene().name + ", round " + roundnumber.roundvalue
+            + ", clock " + Timer.timer.ToString("0.0"));
 
         GameObject shuriken = new GameObject("Shuriken") { tag = "Shuriken" };
         shuriken.AddComponent<Collider>();
@@ -203,7 +234,7 @@ public static class Program
             + ", next price " + GameScene.shop.cost.text);
 
         GameScene.EndRound();
-        Console.WriteLine("Round " + roundnumber.roundvalue + " begins, clock " + Timer.timer
+        Console.WriteLine("Round " + roundnumber.roundvalue + " begins, clock " + Timer.timer.ToString("0.0")
             + ", best round " + PlayerPrefs.GetInt("HIGHROUND"));
         Console.WriteLine("Sounds played: " + string.Join(", ", Host.SoundsPlayed));
     }

@@ -5,27 +5,9 @@ using Xunit;
 
 public class TimerAndScoreJobs : JobTest
 {
-    /// <summary>A flush clock (Timer or timer2000) with its toilet, shaker, paws and snap animators, popups and loading bar.</summary>
-    internal static T Clock<T>() where T : MonoBehaviour
-    {
-        GameObject go = Play.Obj(typeof(T).Name);
-        go.AddComponent<Text>();
-        dynamic t = go.AddComponent<T>();
-        foreach (string name in new[] { "otherObject", "otherObject2", "pause", "snap1", "snap2", "snap3" })
-        {
-            GameObject holder = Play.Obj(name);
-            holder.AddComponent<Animator>();
-            typeof(T).GetField(name).SetValue(t, holder);
-        }
-        t.flushTimer = Play.Obj("FlushTimer");
-        t.flushTimerColor = Play.Obj("FlushTimerColor");
-        t.LoadingBar = Play.Add<Image>("LoadingBar").transform;
-        return (T)t;
-    }
-
     static Timer Clock(int penalty, int bonus)
     {
-        Timer t = Clock<Timer>();
+        Timer t = GameScene.Clock<Timer>();
         t.Points = penalty;
         t.Points2 = bonus;
         t.negpop = Play.Prefab("NegPop");
@@ -66,16 +48,8 @@ public class TimerAndScoreJobs : JobTest
         Assert.False(a);
         Assert.False(b);
         Assert.False(sink);
-        int before = TextScore.scoreValue, shown = Host.Count("ClearBonus(Clone)");
-        Host.Step();
-        Assert.Equal(before + 50, TextScore.scoreValue);
-        Assert.Equal(shown + 1, Host.Count("ClearBonus(Clone)"));
-
-        Play.Body("Boss", "Boss");
-        Host.Step();
-        Assert.True(Timer.shake);
-        Assert.True(shaker.GetBool("tshake"));
-        Assert.True(clock.snap1.GetComponent<Animator>().GetBool("moveout"));
+        Assert.Equal(90, TextScore.scoreValue);
+        Assert.Equal(0, Host.Count("ClearBonus(Clone)"));
     }
 
     [Fact]
@@ -91,12 +65,25 @@ public class TimerAndScoreJobs : JobTest
         Assert.Equal(100, TextScore.scoreValue);
 
         Play.Session();
-        clock = Clock(5, 50);
-        Play.Body("FinalBoss", "BossFinal");
+        Clock(5, 50);
+        TextScore.scoreValue = 100;
         Timer.timer = 0f;
-        Host.Step();
-        Assert.True(Timer.shake);
-        Assert.True(clock.otherObject.GetComponent<Animator>().GetBool("tshake"));
+        Host.Frames(2);
+        Assert.Equal(150, TextScore.scoreValue);
+        Assert.Equal((1, 1), (Host.Count("PosPop(Clone)"), Host.Count("ClearBonus(Clone)")));
+        Assert.False(Timer.shake);
+
+        foreach (string boss in new[] { "Boss", "BossFinal" })
+        {
+            Play.Session();
+            clock = Clock(5, 50);
+            Play.Body(boss, boss);
+            Timer.timer = 0f;
+            Host.Step();
+            Assert.True(Timer.shake);
+            Assert.True(clock.otherObject.GetComponent<Animator>().GetBool("tshake"));
+            Assert.True(clock.snap1.GetComponent<Animator>().GetBool("moveout"));
+        }
     }
 
     [Fact]

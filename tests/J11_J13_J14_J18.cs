@@ -22,7 +22,8 @@ public class RoundsCounterAndTrophyJobs : JobTest
         Assert.True(rn.round2spawners.activeSelf);
         Assert.False(rn.round1spawners.activeSelf);
         Assert.False(rn.round3spawners.activeSelf);
-        Assert.Equal(60f, Timer.timer);
+        Assert.Equal(60f, Timer.timer, 1);
+        Assert.True(clip.flushTimer.activeSelf);
         Assert.Equal(2, PlayerPrefs.GetInt("HIGHROUND"));
         Assert.Empty(Monetization.shown);
 

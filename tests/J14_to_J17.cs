@@ -41,7 +41,7 @@ public class BossBoxAndNetJobs : JobTest
     {
         Play.Fresh();
         Play.Audio("SmallBurn");
-        TimerAndScoreJobs.Clock<timer2000>().name = "TIME TEXT (2)";
+        GameScene.Clock<timer2000>().name = "TIME TEXT (2)";
         GameObject go = Play.Body("FinalBoss", "BossFinal");
         go.AddComponent<Rigidbody>();
         bosshealth boss = go.AddComponent<bosshealth>();
