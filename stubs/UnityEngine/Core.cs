@@ -187,7 +187,13 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(string methodName)
         {
-            IEnumerator routine = Engine.Call(this, methodName) as IEnumerator;
+            if (Engine.Has(this, methodName, 0)) return StartCoroutine(Engine.Call(this, methodName) as IEnumerator);
+            UnityStub.Host.Error("Coroutine '" + methodName + "' couldn't be started!");
+            return null;
+        }
+
+        public Coroutine StartCoroutine(IEnumerator routine)
+        {
             return routine == null ? null : Engine.StartCoroutine(this, routine);
         }
     }
