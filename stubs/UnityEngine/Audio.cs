@@ -14,12 +14,7 @@ namespace UnityEngine
         public AudioClip clip { get; set; }
         public bool isPlaying { get; private set; }
 
-        public void Play()
-        {
-            isPlaying = true;
-            UnityStub.Host.SoundsPlayed.Add(clip == null ? gameObject.name : clip.name);
-        }
-
+        public void Play() { PlayOneShot(clip, 1f); }
         public void Stop() { isPlaying = false; }
         public void PlayOneShot(AudioClip clip) { PlayOneShot(clip, 1f); }
 

@@ -93,7 +93,7 @@ namespace UnityEngine
             bool was = activeInHierarchy;
             m_Active = value;
             if (!was && activeInHierarchy) Engine.Activated(this);
-            if (was && !activeInHierarchy) Engine.Deactivated(this);
+            if (was && !activeInHierarchy) Engine.Deactivated();
         }
 
         public bool CompareTag(string tag) { return this.tag == tag; }
@@ -249,7 +249,7 @@ namespace UnityEngine
                 m_Parent = value;
                 value?.children.Add(this);
                 if (!was && gameObject.activeInHierarchy) Engine.Activated(gameObject);
-                if (was && !gameObject.activeInHierarchy) Engine.Deactivated(gameObject);
+                if (was && !gameObject.activeInHierarchy) Engine.Deactivated();
             }
         }
 

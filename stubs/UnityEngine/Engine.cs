@@ -101,7 +101,7 @@ namespace UnityEngine
                 if (child.gameObject.activeSelf) Activated(child.gameObject);
         }
 
-        internal static void Deactivated(GameObject go)
+        internal static void Deactivated()
         {
             coroutines.RemoveAll(co => !co.owner.gameObject.activeInHierarchy);
         }
@@ -385,20 +385,22 @@ namespace UnityStub
 
         static void Deliver(GameObject to, GameObject other, Collider otherCollider, bool trigger)
         {
-            if (to.destroyed || !to.activeInHierarchy) return;
-            object arg = trigger ? (object)otherCollider : new Collision(other);
+            if (!to.destroyed && to.activeInHierarchy)
+                Send(to, trigger ? "OnTriggerEnter" : "OnCollisionEnter", trigger ? (object)otherCollider : new Collision(other));
+        }
+
+        static void Send(GameObject to, string message, object arg)
+        {
             foreach (Component c in to.components.ToArray())
                 if (c is MonoBehaviour mb && mb.state == MonoBehaviour.State.Awake && !mb.destroyed)
-                    Engine.Call(mb, trigger ? "OnTriggerEnter" : "OnCollisionEnter", arg);
+                    Engine.Call(mb, message, arg);
         }
 
         /// <summary>A particle of other's system hits target: OnParticleCollision(other) on target's scripts.</summary>
         public static void ParticleHit(GameObject target, GameObject other)
         {
             Engine.Flush();
-            foreach (Component c in target.components.ToArray())
-                if (c is MonoBehaviour mb && mb.state == MonoBehaviour.State.Awake && !mb.destroyed)
-                    Engine.Call(mb, "OnParticleCollision", other);
+            Send(target, "OnParticleCollision", other);
         }
 
         /// <summary>How many active scene objects bear this name.</summary>
