@@ -33,6 +33,13 @@ public class reset : MonoBehaviour
         secretcounterplunger.secretplumgerHP = 0;
         secretroundcount.secretroundvalue = 0;
         grenadecounter.grenadepoints = 0;
+        SecretRoundCount2.secret2 = 0;
+        SecretRoundCount3.secret3 = 0;
+        secretroundcount4.secret4 = 0;
+        secretstreak.secrettrigger = 0;
+        secretstreak2.secrettrigger2 = 0;
+        Secretstreak3.secrettrigger3 = 0;
+        secretstreak4.secrettrigger4 = 0;
         button.GetComponent<Shadow>().enabled = true;
         PlayerPrefs.DeleteAll();
         retartbutton.SetActive(false);

@@ -176,15 +176,33 @@ public class MenuAndProgressJobs : JobTest
         wipe.button = Widget("ResetButton");
         wipe.retartbutton = Play.Obj("RestartButton");
         Play.Add<resetSFX>("ResetSFX").ResetSound();
+        bossTrophy2 round2 = null;
+        trophymanager2 streak4 = null;
+        SceneManager.sceneLoaded += (scene, mode) =>
+        {
+            round2 = Play.Add<bossTrophy2>("BossTrophy2");
+            round2.point = Play.Obj("Point2", active: false);
+            round2.Trophy = Play.Obj("Trophy", active: false);
+            round2.QuestionMark = Play.Obj("QuestionMark");
+            streak4 = Play.Add<trophymanager2>("TrophyManager2");
+            streak4.highscore = Play.Label("HighScore");
+            streak4.point = Play.Obj("Point12", active: false);
+            streak4.questionMark2 = Play.Obj("QuestionMark2");
+            streak4.Trophy2 = Play.Obj("Trophy2", active: false);
+        };
         Host.Step();
         secretcounter.secretshurikenHP = 3;
         bosshealth.secretHP = 3;
+        SecretRoundCount2.secret2 = 3;
+        secretstreak4.secrettrigger4 = 3;
         TextScore.scoreValue = 500;
         multiscript.multiValue = 3;
         Time.timeScale = 0f;
 
         wipe.Reset2();
         Host.Step();
+        Assert.Equal((0, 0), (PlayerPrefs.GetInt("POINT! 2"), PlayerPrefs.GetInt("POINT! 12")));
+        Assert.Equal((false, false), (round2.point.activeSelf, streak4.point.activeSelf));
         Assert.Equal((0, 0), (PlayerPrefs.GetInt("HIGHSCORE"), PlayerPrefs.GetInt("T6")));
         Assert.Equal((0, 0, 0, 1), (secretcounter.secretshurikenHP, bosshealth.secretHP, TextScore.scoreValue, multiscript.multiValue));
         Assert.Equal(1f, Time.timeScale);
