@@ -62,6 +62,7 @@ public class Timer : MonoBehaviour
     public FinalBossHealth fbh;
 
     private Vector3 positionX;
+    bool oneTime;
 
    void Awake()
     {
@@ -111,10 +112,11 @@ public class Timer : MonoBehaviour
         }
 
         // Any flush raised earlier in the frame is cleared while time remains, so the toilet can
-        // only flush after the countdown ends.
+        // only flush after the countdown ends; the next end of the count is charged anew.
         if (timer > 0)
         {
             flush = false;
+            oneTime = false;
         }
 
         if (flush == false)
@@ -186,7 +188,7 @@ public class Timer : MonoBehaviour
 
     /// <summary>
     /// Applies only with no Boss and at most 10 Doody left. Each remaining Doody costs Points,
-    /// spawns a negative popup and is removed 1.25 s later.
+    /// spawns a negative popup and is removed 1.25 s later. oneTime charges this once a count.
     /// </summary>
     void findEnemies()
     {
@@ -196,6 +198,9 @@ public class Timer : MonoBehaviour
 
             if (doody.Length <= 10 && GameObject.FindGameObjectWithTag("Boss") == null)
             {
+                // findBoss has already set flush for this frame.
+                if (oneTime) return;
+                oneTime = true;
                 foreach (GameObject doodytry in doody)
                 {
                     flush = true;
@@ -255,7 +260,8 @@ public class Timer : MonoBehaviour
 
     }
      /// <summary>
-     /// This is called last, so anything it sets overrides findBoss and findEnemies for this frame.
+     /// This is called last: a final boss holds the flush and shakes; with none, the flush comes only
+     /// where findBoss and findEnemies did not shake.
      /// </summary>
      void findbossFinal()
     {
@@ -272,7 +278,7 @@ public class Timer : MonoBehaviour
 
             }
 
-            if (bossFFF.Length <= 1)
+            if (bossFFF.Length <= 0 && shake == false)
             {
                 flush = true;
 

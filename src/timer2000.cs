@@ -203,7 +203,8 @@ public class timer2000 : MonoBehaviour
     }
 
     /// <summary>
-    /// This is called last, so anything it sets wins for this frame.
+    /// This is called last: a final boss holds the flush and shakes; with none, the flush comes only
+    /// where findEnemies did not shake.
     /// </summary>
     void findbossFinal()
     {
@@ -220,7 +221,7 @@ public class timer2000 : MonoBehaviour
 
             }
 
-            if (bossFFF.Length <= 1)
+            if (bossFFF.Length <= 0 && shake == false)
             {
                 flush = true;
 

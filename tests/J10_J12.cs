@@ -64,13 +64,20 @@ public class TimerAndScoreJobs : JobTest
         Assert.True(Timer.shake);
         Assert.Equal(100, TextScore.scoreValue);
 
+        // A clock whose object stays on after zero: each round's end is charged once.
         Play.Session();
-        Clock(5, 50);
+        Clock(5, 50).flushTimer = Play.Obj("FlushTimer");
+        Play.Body("Doody", "Doody");
         TextScore.scoreValue = 100;
         Timer.timer = 0f;
-        Host.Frames(2);
-        Assert.Equal(150, TextScore.scoreValue);
-        Assert.Equal((1, 1), (Host.Count("PosPop(Clone)"), Host.Count("ClearBonus(Clone)")));
+        Host.Seconds(1.5f);
+        Assert.Equal(95, TextScore.scoreValue);
+        Timer.timer = 60f;
+        Host.Step();
+        Timer.timer = 0f;
+        Host.Frames(3);
+        Assert.Equal(145, TextScore.scoreValue);
+        Assert.Equal((1, 1, 1), (Host.Count("NegPop(Clone)"), Host.Count("PosPop(Clone)"), Host.Count("ClearBonus(Clone)")));
         Assert.False(Timer.shake);
 
         foreach (string boss in new[] { "Boss", "BossFinal" })
@@ -83,7 +90,16 @@ public class TimerAndScoreJobs : JobTest
             Assert.True(Timer.shake);
             Assert.True(clock.otherObject.GetComponent<Animator>().GetBool("tshake"));
             Assert.True(clock.snap1.GetComponent<Animator>().GetBool("moveout"));
+            Assert.False(clock.otherObject2.GetComponent<Animator>().GetBool("tflush"));
         }
+
+        Play.Session();
+        GameScene.Clock<timer2000>();
+        Play.Body("BossFinal", "BossFinal");
+        Host.Step();
+        timer2000.timer = 0f;
+        Host.Step();
+        Assert.Equal((true, false), (timer2000.shake, timer2000.flush));
     }
 
     [Fact]
