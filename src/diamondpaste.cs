@@ -34,15 +34,16 @@ public class diamondpaste : MonoBehaviour
 
       }
 
-      // While iced and not frostme, a thaw is scheduled every frame; the first one fires 7 s after
-      // icing.
+      // Once iced, one thaw is scheduled 7 s later; frostme holds it to one a freeze.
       if (iceme == true && frostme == false){
         Invoke("delaymist", 7f);
+        frostme = true;
       }
     }
     void delaymist (){
       gameObject.GetComponent<Rigidbody>().drag = 5.15f;
       gameObject.GetComponent<MeshRenderer>().material = brown;
       iceme = false;
+      frostme = false;
     }
 }

@@ -17,6 +17,7 @@ public class doodyPASTE : MonoBehaviour
 
     public bool iceme;
     public bool frostme;
+    bool oneTime;
 
     // Start is called before the first frame update
     void Start()
@@ -64,12 +65,14 @@ private void CreateMyInstance()
         
         }
 
-            if (iceme && !frostme)
+            if (iceme && !frostme && !oneTime)
         {
            Invoke("delaymist", 7.4f );
            // "turnback" fires at 6.5 s, before the thaw at 7.4 s.
            Invoke("shakeblue", 6.5f);
             animator.enabled = true;
+            // One thaw a freeze; frostme is left alone, as DoodyHealth reads it.
+            oneTime = true;
 
         }
 
@@ -88,6 +91,7 @@ private void CreateMyInstance()
     gameObject.GetComponent<Rigidbody>().drag = 5f;
     gameObject.GetComponent <MeshRenderer>().material = brown;
     iceme = false;
+    oneTime = false;
 
     
 }

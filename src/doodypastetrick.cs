@@ -59,6 +59,7 @@ private void CreateMyInstance()
             if (iceme && !frostme)
         {
            Invoke("delaymist", 7.4f );
+           frostme = true;
            
 
         }
@@ -71,6 +72,7 @@ private void CreateMyInstance()
     gameObject.GetComponent<Rigidbody>().drag = 5f;
     gameObject.GetComponent <MeshRenderer>().material = brown;
     iceme = false;
+    frostme = false;
 
     
 }

@@ -64,6 +64,7 @@ public class pillpaste : MonoBehaviour
             Invoke("delaymist", 7.4f);
             Invoke("shakeblue", 6.5f);
             animator.enabled = true;
+            frostme2 = true;
         }
         if (!iceme2)
         {
@@ -82,6 +83,7 @@ public class pillpaste : MonoBehaviour
         gameObject.GetComponent<MeshRenderer>().material = (Material)brown;
         other.GetComponent<MeshRenderer>().material = (Material)brown2;
         iceme2 = false;
+        frostme2 = false;
     }
 
     void shakeblue()

@@ -49,6 +49,7 @@ public class pillpaste2 : MonoBehaviour
         if (iceme && !frostme)
         {
             Invoke("delaymist", 7);
+            frostme = true;
         }
     }
 
@@ -59,5 +60,6 @@ public class pillpaste2 : MonoBehaviour
     {
         gameObject.GetComponent<MeshRenderer>().material = (Material)brown;
         iceme = false;
+        frostme = false;
     }
 }

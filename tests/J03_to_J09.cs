@@ -124,6 +124,43 @@ public class WeaponAndShopJobs : JobTest
         Assert.True(dh);
     }
 
+    /// <summary>Each freeze script, frozen again soon after a thaw, stays frozen for its own full time.</summary>
+    [Fact]
+    public void J4_RefreezeLastsItsOwnTime()
+    {
+        Refreeze<doodyPASTE>();
+        Refreeze<doodypastetrick>();
+        Refreeze<diamondpaste>();
+        Refreeze<pillpaste>();
+        Refreeze<pillpaste2>();
+    }
+
+    static void Refreeze<T>() where T : MonoBehaviour
+    {
+        Play.Fresh();
+        GameObject go = Play.Body("Frozen", "Doody");
+        MeshRenderer look = go.AddComponent<MeshRenderer>();
+        go.AddComponent<Rigidbody>();
+        T paste = go.AddComponent<T>();
+        GameObject part = Play.Obj("Part");
+        part.AddComponent<MeshRenderer>();
+        part.AddComponent<Animator>();
+        Material ice = new Material(null) { name = "Ice" };
+        foreach (var (field, value) in new (string, object)[] { ("Time2", 0.5f), ("ice", ice), ("brown", new Material(null)), ("brown2", new Material(null)), ("animate", part), ("other", part) })
+            typeof(T).GetField(field)?.SetValue(paste, value);
+        GameObject sphere = Play.Body("PasteSphere", "spheremed", trigger: true);
+        Host.Step();
+
+        for (int freeze = 0; freeze < 2; freeze++)
+        {
+            Host.Contact(sphere, go);
+            Host.Seconds(3f);
+            Assert.Same(ice, look.material);
+            Host.Seconds(5f);
+            Assert.NotSame(ice, look.material);
+        }
+    }
+
     [Fact]
     public void J5_ToothpasteEnemy()
     {
