@@ -8,7 +8,7 @@ public class fireballnohit : MonoBehaviour
 
     void OnCollisionEnter(Collision other)
     {
-        if ((other.gameObject.name) == "UltraShuriken20 (Clone)")
+        if ((other.gameObject.name) == "UltraShuriken20(Clone)")
         {
             Destroy(gameObject);
         }

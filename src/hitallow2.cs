@@ -8,7 +8,7 @@ public class hitallow2 : MonoBehaviour
     private void OnCollisionEnter(Collision other)
     {
         // Exact name match, so a differently named object deals nothing.
-        if (other.gameObject.name == "UltraShuriken20 (Clone)" && dane == false)
+        if (other.gameObject.name == "UltraShuriken20(Clone)" && dane == false)
         {
             // Damages on every collision until a zonefireball sets dane.
             gameObject.GetComponent<DoodyHealth>().HurtEnemy(damagetogive);

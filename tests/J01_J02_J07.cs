@@ -100,6 +100,13 @@ public class EnemyAndWeaponJobs : JobTest
         Host.Step();
         Assert.Equal((32, 27), (TextScore.scoreValue, StreakScore.scoreValue));
         Assert.True(netted);
+
+        DoodyHealth gated = Doody(1, 10);
+        gated.gameObject.AddComponent<hitallow2>().damagetogive = 1;
+        Host.Step();
+        Host.Contact(Object.Instantiate(Play.Prefab("UltraShuriken20")), gated.gameObject);
+        Host.Step();
+        Assert.False(gated);
     }
 
     [Fact]

@@ -216,6 +216,12 @@ public class WeaponAndShopJobs : JobTest
         Assert.Equal((0, 1), (StreakScore.scoreValue, multiscript.multiValue));
         Assert.False(stray);
         Assert.False(decal);
+
+        GameObject fireball = Shot("Fireball");
+        fireball.AddComponent<fireballnohit>();
+        Host.Contact(Object.Instantiate(Play.Prefab("UltraShuriken20")), fireball);
+        Host.Step();
+        Assert.False(fireball);
     }
 
     [Fact]
