@@ -4,6 +4,7 @@ using UnityEngine.UI;
 public class throwboomer : MonoBehaviour {
 
     public GameObject boomerangprefab;
+    bool oneTime;
 
     // Use this for initialization
     void Start () {
@@ -13,8 +14,12 @@ public class throwboomer : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-        // Runs every frame, so one boomerang spawns per frame.
-        Throwboomerang();
+        // oneTime lets one boomerang out, not one every frame.
+        if (!oneTime)
+        {
+            Throwboomerang();
+            oneTime = true;
+        }
     }
 
     public void Throwboomerang()

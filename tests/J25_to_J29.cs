@@ -82,6 +82,7 @@ public class MenuMoverAndEffectJobs : JobTest
         turnoffcollider late = Play.Body("Late", "Untagged").AddComponent<turnoffcollider>();
         late.timer = 0.5f;
         Play.Add<dontdestroyme>("Keeper");
+        Play.Add<throwboomer>("Thrower").boomerangprefab = Play.Prefab("Boomerang");
         Host.Step();
         Assert.Equal(1f, spinner.transform.forward.x, 3);
         Assert.False(late.GetComponent<Collider>().enabled);
@@ -100,6 +101,7 @@ public class MenuMoverAndEffectJobs : JobTest
         Assert.True(glow.glow.enabled);
         Assert.Equal(2f, toilet.transform.position.y);
         Assert.True(late.GetComponent<Collider>().enabled);
+        Assert.Equal(1, Host.Count("Boomerang(Clone)"));
 
         SceneManager.LoadScene("Game");
         Host.Step();
