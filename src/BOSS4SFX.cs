@@ -9,7 +9,7 @@ public class BOSS4SFX : MonoBehaviour
         // The fall sound starts on spawn and runs until the first "Toilet" contact stops it.
         FindObjectOfType<AudioManager>().Play("BossFall");
     }
-    void update()
+    void Update()
     {
         if (oneTime)
         {

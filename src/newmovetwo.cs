@@ -48,6 +48,8 @@ public class newmovetwo : MonoBehaviour
         if (eye2 == true)
         {
             transform.position = new Vector3(transform.position.x, transform.position.y, transform.position.z);
+            // The hold also stops the steering, so the body stays in its band.
+            rb.velocity = new Vector2(rb.velocity.x, 0f);
         }
     }
 
