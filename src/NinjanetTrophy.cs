@@ -7,10 +7,6 @@ public class NinjanetTrophy : MonoBehaviour {
     public GameObject QuestionMark;
     // Use this for initialization
 
-    public NinjanetTrophy()
-    {
-    }
-
     void Start () {
         int highScore = PlayerPrefs.GetInt("T7", 0);
     }

@@ -3,10 +3,6 @@ using UnityEngine;
 public class OptionsFX : MonoBehaviour {
     // Use this for initialization
 
-    public OptionsFX()
-    {
-    }
-
     /// <summary>
     /// Plays "OptionsFX" 1.04 seconds after this object starts.
     /// </summary>

@@ -9,10 +9,6 @@ public class PauseButton : MonoBehaviour {
     public GameObject pauseMenuUI;
    
 
-    public PauseButton()
-    {
-    }
-
     // Use this for initialization
     void Start () {
         // Time.timeScale is global, so this keeps a scene from starting frozen.

@@ -6,10 +6,6 @@ public class PlayToiletFlush : MonoBehaviour {
     public AudioSource ToiletSource;
 	// Use this for initialization
 
-    public PlayToiletFlush()
-    {
-    }
-
     void Start () {
         // Only assigns the clip to ToiletSource; nothing here plays it.
         ToiletSource.clip = ToiletFlush;

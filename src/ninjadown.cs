@@ -3,10 +3,6 @@ using UnityEngine;
 public class ninjadown : MonoBehaviour {
     // Use this for initialization
 
-    public ninjadown()
-    {
-    }
-
     /// <summary>
     /// Plays "NinjaDown" 1.3 seconds after this object starts.
     /// </summary>

@@ -3,10 +3,6 @@ using UnityEngine;
 public class nobendSFX : MonoBehaviour {
     // Use this for initialization
 
-    public nobendSFX()
-    {
-    }
-
     /// <summary>
     /// Plays "ApplauseGameOver" 0.9 seconds after this object starts.
     /// </summary>

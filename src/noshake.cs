@@ -2,9 +2,6 @@ using UnityEngine;
 
 public class noshake : MonoBehaviour
 {
-    public noshake()
-    {
-    }
 
     /// <summary>
     /// Each "Doody" entering this trigger lowers the static countme.doodycounter by one.

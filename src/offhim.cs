@@ -5,10 +5,6 @@ public class offhim : MonoBehaviour {
     Animator Animator;
     // Use this for initialization
 
-    public offhim()
-    {
-    }
-
     void Start () {
         Animator = GetComponent<Animator>();
     }

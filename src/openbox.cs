@@ -12,10 +12,6 @@ public class openbox : MonoBehaviour {
     
 
 
-    public openbox()
-    {
-    }
-
     // Use this for initialization
     void Start()
 	{

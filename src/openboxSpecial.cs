@@ -8,10 +8,6 @@ public class openboxSpecial : MonoBehaviour {
 	Animator otherAnimator;
 	public GameObject otherObject;
 
-    public openboxSpecial()
-    {
-    }
-
     // Use this for initialization
     void Start()
 	{

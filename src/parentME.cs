@@ -2,9 +2,6 @@ using UnityEngine;
 
 public class parentME : MonoBehaviour {
     // Use this for initialization
-    public parentME()
-    {
-    }
 
     void Start () {
 		

@@ -2,9 +2,6 @@ using UnityEngine;
 
 public class paricledestoryer : MonoBehaviour
 	{
-    public paricledestoryer()
-    {
-    }
 
     /// <summary>
     /// Removes this object on contact with anything tagged "Player".

@@ -5,10 +5,6 @@ public class particlesystemdestroy420 : MonoBehaviour
     {
     public float DestroyTime;
 
-    public particlesystemdestroy420()
-	{
-	}
-
     void Start()
 	{
 		StartCoroutine("DestroyMe");

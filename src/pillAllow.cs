@@ -5,9 +5,6 @@ public class pillAllow : MonoBehaviour {
     public int damagetogive;
     private bool dane;
     // Use this for initialization
-    public pillAllow()
-    {
-    }
 
 
     /// <summary>

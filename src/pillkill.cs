@@ -2,9 +2,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 
 public class pillkill : MonoBehaviour {
-    public pillkill()
-    {
-    }
 
     void OnCollisionEnter(Collision other2)
     {

@@ -18,10 +18,6 @@ public class pillpaste : MonoBehaviour
 
     // Use this for initialization
 
-    public pillpaste()
-	{
-	}
-
     void Start()
 	{
 		Rigid = GetComponent<Rigidbody>();

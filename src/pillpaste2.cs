@@ -15,10 +15,6 @@ public class pillpaste2 : MonoBehaviour
 
     // Use this for initialization
 
-    public pillpaste2()
-    {
-    }
-
     void Start()
     {
         Rigid = GetComponent<Rigidbody>();

@@ -2,9 +2,6 @@ using UnityEngine;
 
 public class pillwaverenderer : MonoBehaviour
     {
-    public pillwaverenderer()
-    {
-    }
 
         /// <summary>
         /// A "waverace" trigger removes all drag from this body.

@@ -4,9 +4,6 @@ public class playExplosion : MonoBehaviour {
     // Use this for initialization
     public GameObject cam;
     Animator CameraA;
-    public playExplosion()
-    {
-    }
 
     void Start () {
         // Needs an object named exactly "CameraHUD" with an Animator, or Start throws.

@@ -3,10 +3,6 @@ using UnityEngine;
 public class playFX : MonoBehaviour {
     // Use this for initialization
 
-    public playFX()
-    {
-    }
-
     /// <summary>
     /// Plays "PlayFX" 1.05 seconds after this object starts.
     /// </summary>

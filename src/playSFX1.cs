@@ -1,9 +1,6 @@
 using UnityEngine;
 
 public class playSFX1 : MonoBehaviour {
-    public playSFX1()
-    {
-    }
 
     /// <summary>
     /// Plays "UltraCheer" once, as soon as this object starts.

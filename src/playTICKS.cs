@@ -3,10 +3,6 @@ using UnityEngine;
 public class playTICKS : MonoBehaviour {
     // Use this for initialization
 
-    public playTICKS()
-    {
-    }
-
     /// <summary>
     /// Plays "TimerTics", looking up AudioManager anew on each call.
     /// </summary>

@@ -4,10 +4,6 @@ public class playTNtrack1 : MonoBehaviour
     {
         AudioSource source;
 
-        public playTNtrack1()
-    {
-    }
-
         void Start()
 		{
 			source = GetComponent<AudioSource> ();

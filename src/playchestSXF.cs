@@ -2,9 +2,6 @@
 
 	public class playchestSXF : MonoBehaviour
 	{
-    public playchestSXF()
-    {
-    }
 
     /// <summary>
     /// Plays "Chest", looking up AudioManager by scan on every call.

@@ -3,10 +3,6 @@ using UnityEngine;
 public class playervplayer : MonoBehaviour {
     // Use this for initialization
 
-    public playervplayer()
-    {
-    }
-
     /// <summary>
     /// After touching a "Player", this collider becomes a trigger and stops blocking.
     /// </summary>

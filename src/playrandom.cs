@@ -4,9 +4,6 @@ public class playrandom : MonoBehaviour {
     // Use this for initialization
     AudioSource a_source;
     public AudioClip[] a_clips;
-    public playrandom()
-    {
-    }
 
         void Start () {
         a_source = GetComponent<AudioSource>();

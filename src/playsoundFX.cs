@@ -2,9 +2,6 @@ using UnityEngine;
 
 public class playsoundFX : MonoBehaviour
     {
-    public playsoundFX()
-    {
-    }
 
         /// <summary>
         /// Plays "FrozenDoody" once, as soon as this object starts.

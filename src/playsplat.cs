@@ -4,10 +4,6 @@ public class playsplat : MonoBehaviour {
 
     public GameObject splat;
 
-    public playsplat()
-    {
-    }
-
     public void Splat()
     {
        // Spawns at a fixed world position; only rotation follows this object.
