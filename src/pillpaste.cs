@@ -38,8 +38,8 @@ public class pillpaste : MonoBehaviour
 	void CreateMyInstance()
 	{
 		iceme2 = true;
-		gameObject.GetComponent<MeshRenderer>().material = (Material)ice;
-        other.GetComponent<MeshRenderer>().material = (Material)ice;
+		gameObject.GetComponent<MeshRenderer>().material = ice;
+        other.GetComponent<MeshRenderer>().material = ice;
     }
 
     // Update is called once per frame
@@ -76,8 +76,8 @@ public class pillpaste : MonoBehaviour
     void delaymist()
     {
         gameObject.GetComponent<Rigidbody>().drag = 5f;
-        gameObject.GetComponent<MeshRenderer>().material = (Material)brown;
-        other.GetComponent<MeshRenderer>().material = (Material)brown2;
+        gameObject.GetComponent<MeshRenderer>().material = brown;
+        other.GetComponent<MeshRenderer>().material = brown2;
         iceme2 = false;
         frostme2 = false;
     }

@@ -33,8 +33,8 @@ public class pillpaste2 : MonoBehaviour
     void CreateMyInstance()
     {
         iceme = true;
-        gameObject.GetComponent<MeshRenderer>().material = (Material)ice;
-        other.GetComponent<MeshRenderer>().material = (Material)ice;
+        gameObject.GetComponent<MeshRenderer>().material = ice;
+        other.GetComponent<MeshRenderer>().material = ice;
     }
 
     // Update is called once per frame
@@ -54,7 +54,7 @@ public class pillpaste2 : MonoBehaviour
     /// </summary>
     void delaymist()
     {
-        gameObject.GetComponent<MeshRenderer>().material = (Material)brown;
+        gameObject.GetComponent<MeshRenderer>().material = brown;
         iceme = false;
         frostme = false;
     }
