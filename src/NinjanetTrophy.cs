@@ -8,7 +8,7 @@ public class NinjanetTrophy : MonoBehaviour {
     // Use this for initialization
 
     void Start () {
-        int highScore = PlayerPrefs.GetInt("T7", 0);
+        PlayerPrefs.GetInt("T7", 0);
     }
 	
 	// Update is called once per frame

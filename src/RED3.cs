@@ -28,7 +28,6 @@ public class RED3 : MonoBehaviour
         // other script that reads it.
         fireballRed3 = 50;
         fireRed3 = GetComponent<Text>();
-        var btn = button.GetComponent<Shadow>();
         button.GetComponent<Shadow>().enabled = true;
     }
 

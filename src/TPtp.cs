@@ -26,13 +26,10 @@ public class TPtp : MonoBehaviour
     void Start()
     {
 
-        bool hit = false;
         fireweapon = otherobject.GetComponent<Animator>();
         // TP is static and reset here, so each load starts with one bomb.
         TP = 1;
         TPBOMB = GetComponent<Text>();
-
-        Shadow shadowC = button.GetComponent<Shadow>();
 
         button.GetComponent<Shadow>().enabled = true;
 

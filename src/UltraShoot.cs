@@ -18,7 +18,7 @@ public class UltraShoot : MonoBehaviour
     {
         // The bullet copies this transform's position and rotation; its motion comes from the
         // prefab.
-        GameObject bullettt = Instantiate(UltraBulletprefab, transform.position, transform.rotation);
+        Instantiate(UltraBulletprefab, transform.position, transform.rotation);
 
     }
 }

@@ -17,7 +17,6 @@ public class UltraShuriken2shooter : MonoBehaviour
 
     public void ThrowGrenade()
     {
-        GameObject ultraa = Instantiate(UltraShuriken2prefab, transform.position, transform.rotation);
-        Rigidbody rb = ultraa.GetComponent<Rigidbody>();
+        Instantiate(UltraShuriken2prefab, transform.position, transform.rotation);
     }
 }

@@ -26,7 +26,6 @@ public class Ultranet : MonoBehaviour
         fireweapon = otherobject.GetComponent<Animator>();
         net2 = GetComponent<Text>();
 
-        Shadow newShadow = button.GetComponent<Shadow>();
         button.GetComponent<Shadow>().enabled = true;
     }
 

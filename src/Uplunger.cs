@@ -30,7 +30,6 @@ public class Uplunger : MonoBehaviour
         fireweapon = otherobject.GetComponent<Animator>();
         uplunger1 = GetComponent<Text>();
 
-        Shadow newShadow = button.GetComponent<Shadow>();
         button.GetComponent<Shadow>().enabled = true;
     }
 

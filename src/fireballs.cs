@@ -29,8 +29,6 @@ public class fireballs : MonoBehaviour
 
         fire2 = GetComponent<Text>();
 
-        Shadow mShadow2 = button.GetComponent<Shadow>();
-
         button.GetComponent<Shadow>().enabled = true;
        
     }

@@ -10,7 +10,6 @@ public class pleasework : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        SpriteRenderer sprite = GetComponent<SpriteRenderer>();
     }
 
     // Update is called once per frame

@@ -30,7 +30,6 @@ public class plungerplum : MonoBehaviour
         fireweapon = otherobject.GetComponent<Animator>();
         plungers = 15;
         plunger = GetComponent<Text>();
-        Shadow sha = button.GetComponent<Shadow>();
         button.GetComponent<Shadow>().enabled = true;
     }
 

@@ -13,7 +13,6 @@ public class reset : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        var btn = button.GetComponent<Shadow>();
     }
 
     public void Reset()

@@ -12,7 +12,6 @@ public class shadowPRESS : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        Shadow shadow = button.GetComponent<Shadow>();
     }
 
     public void Press()

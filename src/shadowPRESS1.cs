@@ -14,7 +14,6 @@ public class shadowPRESS1 : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        Shadow shadow = button.GetComponent<Shadow>();
 
     }
 
