@@ -33,8 +33,7 @@ public class netget : MonoBehaviour
             otherAnimator.SetBool("openme", true);
             // The int Random.Range excludes the upper bound, so any index 0..Length-1 can come up.
             // prizes must not be empty.
-            GameObject prefab = prizes[Random.Range(0, prizes.Length)];
-            Instantiate(prefab, transform.position, Quaternion.identity);
+            Instantiate(prizes[Random.Range(0, prizes.Length)], transform.position, Quaternion.identity);
 
         }
     }
