@@ -56,7 +56,7 @@ public class TimerAndScoreJobs : JobTest
     public void ClockRulesAtZero()
     {
         Play.Fresh();
-        Timer clock = Clock(5, 50);
+        Clock(5, 50);
         for (int i = 0; i < 11; i++) Play.Body("Doody", "Doody");
         Timer.timer = 0f;
         TextScore.scoreValue = 100;
@@ -83,7 +83,7 @@ public class TimerAndScoreJobs : JobTest
         foreach (string boss in new[] { "Boss", "BossFinal" })
         {
             Play.Session();
-            clock = Clock(5, 50);
+            Timer clock = Clock(5, 50);
             Play.Body(boss, boss);
             Timer.timer = 0f;
             Host.Step();

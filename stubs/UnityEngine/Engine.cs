@@ -386,7 +386,7 @@ namespace UnityStub
         static void Deliver(GameObject to, GameObject other, Collider otherCollider, bool trigger)
         {
             if (!to.destroyed && to.activeInHierarchy)
-                Send(to, trigger ? "OnTriggerEnter" : "OnCollisionEnter", trigger ? (object)otherCollider : new Collision(other));
+                Send(to, trigger ? "OnTriggerEnter" : "OnCollisionEnter", trigger ? otherCollider : new Collision(other));
         }
 
         static void Send(GameObject to, string message, object arg)
